@@ -1,0 +1,182 @@
+// Stand-in for the HComm communication library: a small Modbus client, RTU over a serial port
+// (with CRC-16) or TCP (with the MBAP header), that reads holding registers (function 3) and
+// writes single registers (function 6).
+using System;
+using System.IO;
+using System.IO.Ports;
+using System.Net.Sockets;
+
+namespace HComm
+{
+    /// <summary>A Modbus reply that is an exception, malformed, or late.</summary>
+    public class HCommException : Exception
+    {
+        public HCommException(string message) : base(message)
+        {
+        }
+    }
+
+    public class HCommModbus
+    {
+        public const int MaxReadCount = 125;
+
+        private readonly IDisposable connection;
+        private readonly Stream stream;
+        private readonly bool rtu;
+        private readonly byte id;
+        private ushort transaction;
+
+        private HCommModbus(IDisposable connection, Stream stream, bool rtu, byte id)
+        {
+            this.connection = connection;
+            this.stream = stream;
+            this.rtu = rtu;
+            this.id = id;
+        }
+
+        public static HCommModbus OpenTcp(string host, int port, int timeout = 1000)
+        {
+            var client = new TcpClient { ReceiveTimeout = timeout, SendTimeout = timeout };
+            if (!client.ConnectAsync(host, port).Wait(timeout))
+            {
+                client.Close();
+                throw new HCommException($"No answer from {host}:{port}.");
+            }
+            return new HCommModbus(client, client.GetStream(), false, 1);
+        }
+
+        public static HCommModbus OpenSerial(string portName, int baudRate, byte id, int timeout = 1000)
+        {
+            var port = new SerialPort(portName, baudRate) { ReadTimeout = timeout, WriteTimeout = timeout };
+            port.Open();
+            return new HCommModbus(port, port.BaseStream, true, id);
+        }
+
+        /// <summary>The CRC-16 of Modbus RTU (polynomial 0xA001, start 0xFFFF), sent low byte first.</summary>
+        public static ushort Crc16(byte[] data, int count)
+        {
+            ushort crc = 0xFFFF;
+            for (int i = 0; i < count; i++)
+            {
+                crc ^= data[i];
+                for (int bit = 0; bit < 8; bit++)
+                    crc = (crc & 1) != 0 ? (ushort)((crc >> 1) ^ 0xA001) : (ushort)(crc >> 1);
+            }
+            return crc;
+        }
+
+        public ushort[] ReadHoldingRegisters(ushort address, ushort count)
+        {
+            if (count < 1 || count > MaxReadCount)
+                throw new ArgumentOutOfRangeException(nameof(count), $"A read takes 1 to {MaxReadCount} registers.");
+            byte[] reply = Request(new byte[] { 3, (byte)(address >> 8), (byte)address, (byte)(count >> 8), (byte)count });
+            if (reply.Length != 2 + count * 2 || reply[1] != count * 2)
+                throw new HCommException("The reply has a wrong length.");
+            var values = new ushort[count];
+            for (int i = 0; i < count; i++)
+                values[i] = (ushort)(reply[2 + i * 2] << 8 | reply[3 + i * 2]);
+            return values;
+        }
+
+        public void WriteSingleRegister(ushort address, ushort value)
+        {
+            byte[] pdu = { 6, (byte)(address >> 8), (byte)address, (byte)(value >> 8), (byte)value };
+            byte[] reply = Request(pdu);
+            if (reply.Length != pdu.Length)
+                throw new HCommException("The reply has a wrong length.");
+        }
+
+        /// <summary>Sends a request and returns the reply's PDU: its function code and data.</summary>
+        private byte[] Request(byte[] pdu)
+        {
+            try
+            {
+                return rtu ? RequestRtu(pdu) : RequestTcp(pdu);
+            }
+            catch (IOException ex)
+            {
+                throw new HCommException("No reply: " + ex.Message);
+            }
+            catch (TimeoutException ex)
+            {
+                throw new HCommException("No reply: " + ex.Message);
+            }
+        }
+
+        private byte[] RequestTcp(byte[] pdu)
+        {
+            ushort sent = ++transaction;
+            var frame = new byte[7 + pdu.Length];
+            frame[0] = (byte)(sent >> 8);
+            frame[1] = (byte)sent;
+            frame[5] = (byte)(pdu.Length + 1);
+            frame[6] = id;
+            pdu.CopyTo(frame, 7);
+            stream.Write(frame, 0, frame.Length);
+
+            byte[] header = ReadExactly(stream, 7);
+            int length = header[4] << 8 | header[5];
+            if ((header[0] << 8 | header[1]) != sent)
+                throw new HCommException("The reply has a wrong transaction id.");
+            if (length < 2 || length > 254)
+                throw new HCommException("The reply has a wrong length.");
+            return Check(pdu[0], ReadExactly(stream, length - 1));
+        }
+
+        /// <summary>An RTU frame: the slave id, the PDU and its CRC.</summary>
+        public static byte[] RtuFrame(byte id, byte[] pdu)
+        {
+            var frame = new byte[pdu.Length + 3];
+            frame[0] = id;
+            pdu.CopyTo(frame, 1);
+            ushort crc = Crc16(frame, frame.Length - 2);
+            frame[frame.Length - 2] = (byte)crc;
+            frame[frame.Length - 1] = (byte)(crc >> 8);
+            return frame;
+        }
+
+        private byte[] RequestRtu(byte[] pdu)
+        {
+            byte[] frame = RtuFrame(id, pdu);
+            stream.Write(frame, 0, frame.Length);
+
+            byte[] head = ReadExactly(stream, 3);
+            int rest = (head[1] & 0x80) != 0 ? 2 : head[1] == 3 ? head[2] + 2 : 5;
+            var reply = new byte[3 + rest];
+            head.CopyTo(reply, 0);
+            ReadExactly(stream, rest).CopyTo(reply, 3);
+            ushort crc = Crc16(reply, reply.Length - 2);
+            if (reply[reply.Length - 2] != (byte)crc || reply[reply.Length - 1] != (byte)(crc >> 8))
+                throw new HCommException("The reply has a wrong CRC.");
+            var replyPdu = new byte[reply.Length - 3];
+            Array.Copy(reply, 1, replyPdu, 0, replyPdu.Length);
+            return Check(pdu[0], replyPdu);
+        }
+
+        private static byte[] Check(byte function, byte[] pdu)
+        {
+            if (pdu[0] == (function | 0x80))
+                throw new HCommException($"The controller answered with Modbus exception {pdu[1]}.");
+            if (pdu[0] != function)
+                throw new HCommException("The reply has a wrong function code.");
+            return pdu;
+        }
+
+        public static byte[] ReadExactly(Stream stream, int count)
+        {
+            var buffer = new byte[count];
+            for (int read = 0; read < count;)
+            {
+                int got = stream.Read(buffer, read, count - read);
+                if (got == 0) throw new HCommException("The connection was closed.");
+                read += got;
+            }
+            return buffer;
+        }
+
+        public void Close()
+        {
+            connection.Dispose();
+        }
+    }
+}
