@@ -1,5 +1,3 @@
-using DevExpress.Data.Extensions;
-using DevExpress.XtraBars.Controls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;

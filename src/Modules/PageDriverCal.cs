@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraVerticalGrid.Events;
+using MDTC.Interface;
 
 namespace MDTC.Modules
 {
