@@ -8,7 +8,6 @@
 using System;
 using System.Globalization;
 using System.IO;
-using System.IO.Ports;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -114,21 +113,18 @@ namespace Controller
 
         private static void ServeSerial(string portName, int baudRate, byte id)
         {
-            var port = new SerialPort(portName, baudRate);
-            port.Open();
+            Stream port = HCommModbus.OpenSerialPort(portName, baudRate, out Stream output);
             Console.WriteLine($"controller answering id {id} on {portName}");
             while (true)
             {
                 // A request of function 3 or 6 is 8 bytes: id, function, four data bytes, CRC.
-                byte[] request = HCommModbus.ReadExactly(port.BaseStream, 8);
+                byte[] request = HCommModbus.ReadExactly(port, 8);
                 ushort crc = HCommModbus.Crc16(request, 6);
                 if (request[0] != id || request[6] != (byte)crc || request[7] != (byte)(crc >> 8))
-                {
-                    port.DiscardInBuffer();
                     continue;
-                }
                 byte[] frame = HCommModbus.RtuFrame(id, Answer(new[] { request[1], request[2], request[3], request[4], request[5] }));
-                port.Write(frame, 0, frame.Length);
+                output.Write(frame, 0, frame.Length);
+                output.Flush();
             }
         }
     }

@@ -5,6 +5,8 @@ using System;
 using System.IO;
 using System.IO.Ports;
 using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
 
 namespace HComm
 {
@@ -20,36 +22,59 @@ namespace HComm
     {
         public const int MaxReadCount = 125;
 
-        private readonly IDisposable connection;
-        private readonly Stream stream;
+        private readonly Stream input;
+        private readonly Stream output;
         private readonly bool rtu;
         private readonly byte id;
+        private readonly int timeout;
         private ushort transaction;
 
-        private HCommModbus(IDisposable connection, Stream stream, bool rtu, byte id)
+        private HCommModbus(Stream input, Stream output, bool rtu, byte id, int timeout)
         {
-            this.connection = connection;
-            this.stream = stream;
+            this.input = input;
+            this.output = output;
             this.rtu = rtu;
             this.id = id;
+            this.timeout = timeout;
         }
 
         public static HCommModbus OpenTcp(string host, int port, int timeout = 1000)
         {
-            var client = new TcpClient { ReceiveTimeout = timeout, SendTimeout = timeout };
+            var client = new TcpClient();
             if (!client.ConnectAsync(host, port).Wait(timeout))
             {
                 client.Close();
                 throw new HCommException($"No answer from {host}:{port}.");
             }
-            return new HCommModbus(client, client.GetStream(), false, 1);
+            NetworkStream stream = client.GetStream();
+            return new HCommModbus(stream, stream, false, 1, timeout);
         }
 
         public static HCommModbus OpenSerial(string portName, int baudRate, byte id, int timeout = 1000)
         {
-            var port = new SerialPort(portName, baudRate) { ReadTimeout = timeout, WriteTimeout = timeout };
-            port.Open();
-            return new HCommModbus(port, port.BaseStream, true, id);
+            Stream input = OpenSerialPort(portName, baudRate, out Stream output);
+            return new HCommModbus(input, output, true, id, timeout);
+        }
+
+        /// <summary>
+        /// Opens a serial port at the baud rate and returns the stream to read, with the one to
+        /// write. Mono cannot set the modem signals of a pseudo terminal (a socat pty pair stands
+        /// in for a cable where there is none), so a pty is opened as two files: Mono's FileStream
+        /// loses what it has read ahead when it is written to.
+        /// </summary>
+        public static Stream OpenSerialPort(string portName, int baudRate, out Stream output)
+        {
+            var port = new SerialPort(portName, baudRate);
+            try
+            {
+                port.Open();
+                return output = port.BaseStream;
+            }
+            catch (IOException) when (File.Exists(portName))
+            {
+                output = new FileStream(portName, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
+                return new FileStream(portName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+            }
         }
 
         /// <summary>The CRC-16 of Modbus RTU (polynomial 0xA001, start 0xFFFF), sent low byte first.</summary>
@@ -95,11 +120,7 @@ namespace HComm
             }
             catch (IOException ex)
             {
-                throw new HCommException("No reply: " + ex.Message);
-            }
-            catch (TimeoutException ex)
-            {
-                throw new HCommException("No reply: " + ex.Message);
+                throw new HCommException("The request was not sent: " + ex.Message);
             }
         }
 
@@ -112,15 +133,16 @@ namespace HComm
             frame[5] = (byte)(pdu.Length + 1);
             frame[6] = id;
             pdu.CopyTo(frame, 7);
-            stream.Write(frame, 0, frame.Length);
+            output.Write(frame, 0, frame.Length);
+            output.Flush();
 
-            byte[] header = ReadExactly(stream, 7);
+            byte[] header = ReadExactly(input, 7, timeout);
             int length = header[4] << 8 | header[5];
             if ((header[0] << 8 | header[1]) != sent)
                 throw new HCommException("The reply has a wrong transaction id.");
             if (length < 2 || length > 254)
                 throw new HCommException("The reply has a wrong length.");
-            return Check(pdu[0], ReadExactly(stream, length - 1));
+            return Check(pdu[0], ReadExactly(input, length - 1, timeout));
         }
 
         /// <summary>An RTU frame: the slave id, the PDU and its CRC.</summary>
@@ -138,13 +160,14 @@ namespace HComm
         private byte[] RequestRtu(byte[] pdu)
         {
             byte[] frame = RtuFrame(id, pdu);
-            stream.Write(frame, 0, frame.Length);
+            output.Write(frame, 0, frame.Length);
+            output.Flush();
 
-            byte[] head = ReadExactly(stream, 3);
+            byte[] head = ReadExactly(input, 3, timeout);
             int rest = (head[1] & 0x80) != 0 ? 2 : head[1] == 3 ? head[2] + 2 : 5;
             var reply = new byte[3 + rest];
             head.CopyTo(reply, 0);
-            ReadExactly(stream, rest).CopyTo(reply, 3);
+            ReadExactly(input, rest, timeout).CopyTo(reply, 3);
             ushort crc = Crc16(reply, reply.Length - 2);
             if (reply[reply.Length - 2] != (byte)crc || reply[reply.Length - 1] != (byte)(crc >> 8))
                 throw new HCommException("The reply has a wrong CRC.");
@@ -162,21 +185,31 @@ namespace HComm
             return pdu;
         }
 
-        public static byte[] ReadExactly(Stream stream, int count)
+        /// <summary>Reads count bytes, each read waiting at most timeout milliseconds.</summary>
+        public static byte[] ReadExactly(Stream stream, int count, int timeout = Timeout.Infinite)
         {
             var buffer = new byte[count];
             for (int read = 0; read < count;)
             {
-                int got = stream.Read(buffer, read, count - read);
-                if (got == 0) throw new HCommException("The connection was closed.");
-                read += got;
+                Task<int> reading = stream.ReadAsync(buffer, read, count - read);
+                try
+                {
+                    if (!reading.Wait(timeout)) throw new HCommException("No reply within the timeout.");
+                }
+                catch (AggregateException ex)
+                {
+                    throw new HCommException("No reply: " + ex.InnerException.Message);
+                }
+                if (reading.Result == 0) throw new HCommException("The connection was closed.");
+                read += reading.Result;
             }
             return buffer;
         }
 
         public void Close()
         {
-            connection.Dispose();
+            input.Dispose();
+            output.Dispose();
         }
     }
 }
