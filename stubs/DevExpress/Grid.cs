@@ -58,14 +58,14 @@ namespace DevExpress.XtraGrid
             BeginPaint(e.Graphics, new Size(0, (records.Count + 1) * MainView.RowHeight));
             foreach (var cell in CellsOf(-1))
             {
-                DrawCell(e.Graphics, cell.Value, SystemBrushes.Control);
+                FillCell(e.Graphics, cell.Value, SystemBrushes.Control);
                 cell.Key.AppearanceHeader.DrawString(e.Graphics, cell.Key.Caption, Font, cell.Value);
             }
             for (int row = 0; row < records.Count; row++)
             {
                 foreach (var cell in CellsOf(row))
                 {
-                    DrawCell(e.Graphics, cell.Value, row == MainView.FocusedRowHandle ? Brushes.LightSteelBlue : SystemBrushes.Window);
+                    FillCell(e.Graphics, cell.Value, row == MainView.FocusedRowHandle ? Brushes.LightSteelBlue : SystemBrushes.Window);
                     (cell.Key.ColumnEdit ?? textItem).DrawCell(e.Graphics, cell.Value, GetValue(records[row], cell.Key.FieldName), cell.Key.AppearanceCell, Font);
                 }
             }
@@ -104,7 +104,7 @@ namespace DevExpress.XtraGrid
         {
             int row = MainView.FocusedRowHandle;
             object value = SetValue(Records[row], editColumn.FieldName, editor.EditValue);
-            MainView.RaiseCellValueChanged(new CellValueChangedEventArgs(row, editColumn, value));
+            MainView.RaiseCellValueChanged(new CellValueChangedEventArgs(row, value));
             return true;
         }
     }
@@ -146,29 +146,19 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
-            FocusedRowHandle = focusedRowHandle;
-        }
-
-        public int PrevFocusedRowHandle { get; }
-        public int FocusedRowHandle { get; }
     }
 
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
     public class CellValueChangedEventArgs : EventArgs
     {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
+        public CellValueChangedEventArgs(int rowHandle, object value)
         {
             RowHandle = rowHandle;
-            Column = column;
             Value = value;
         }
 
         public int RowHandle { get; }
-        public GridColumn Column { get; }
         public object Value { get; }
     }
 
@@ -214,9 +204,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             set
             {
                 if (value == focusedRowHandle) return;
-                int previous = focusedRowHandle;
                 focusedRowHandle = value;
-                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(previous, value));
+                FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs());
                 GridControl?.Invalidate();
             }
         }

@@ -260,8 +260,7 @@ namespace DevExpress.XtraEditors.Repository
 
         public int Minimum { get => bar.Minimum; set => bar.Minimum = value; }
         public int Maximum { get => bar.Maximum; set => bar.Maximum = value; }
-        // Mono's TrackBar never ends drawing ticks at a frequency of 0, so it gets at least 1.
-        public int TickFrequency { get => bar.TickFrequency; set => bar.TickFrequency = Math.Max(1, value); }
+        public int TickFrequency { get => bar.TickFrequency; set => bar.TickFrequency = value; }
         public int SmallChange { get => bar.SmallChange; set => bar.SmallChange = value; }
         public int LargeChange { get => bar.LargeChange; set => bar.LargeChange = value; }
         public List<TrackBarLabel> Labels { get; } = new List<TrackBarLabel>();

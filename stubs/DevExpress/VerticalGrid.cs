@@ -82,9 +82,9 @@ namespace DevExpress.XtraVerticalGrid
             return e.Caption;
         }
 
-        private RepositoryItem GetRowEdit(BaseRow row, int record)
+        private RepositoryItem GetRowEdit(BaseRow row)
         {
-            var e = new GetCustomRowCellEditEventArgs(row, record, row.Properties.RowEdit ?? textItem);
+            var e = new GetCustomRowCellEditEventArgs(row, row.Properties.RowEdit ?? textItem);
             CustomRecordCellEdit?.Invoke(this, e);
             return e.RepositoryItem;
         }
@@ -92,7 +92,7 @@ namespace DevExpress.XtraVerticalGrid
         /// <summary>The value cell's text as drawn; the editor is asked for before the field is read.</summary>
         internal string GetDisplayText(BaseRow row, int record)
         {
-            RepositoryItem item = GetRowEdit(row, record);
+            RepositoryItem item = GetRowEdit(row);
             return item.GetDisplayText(GetValue(Records[record], row.Properties.FieldName));
         }
 
@@ -107,18 +107,18 @@ namespace DevExpress.XtraVerticalGrid
             {
                 if (row.Key is CategoryRow)
                 {
-                    DrawCell(e.Graphics, row.Value, SystemBrushes.Control);
+                    FillCell(e.Graphics, row.Value, SystemBrushes.Control);
                     CategoryAppearance.DrawString(e.Graphics, GetRowCaption(row.Key), Font, row.Value);
                     continue;
                 }
                 var header = new Rectangle(0, row.Value.Y, RowHeaderWidth, row.Value.Height);
-                DrawCell(e.Graphics, header, row.Key == FocusedRow ? Brushes.LightSteelBlue : SystemBrushes.Control);
+                FillCell(e.Graphics, header, row.Key == FocusedRow ? Brushes.LightSteelBlue : SystemBrushes.Control);
                 row.Key.AppearanceHeader.DrawString(e.Graphics, GetRowCaption(row.Key), Font, header);
                 for (int record = 0; record < Records.Count; record++)
                 {
                     Rectangle cell = CellBounds(row.Value, record);
-                    RepositoryItem item = GetRowEdit(row.Key, record);
-                    DrawCell(e.Graphics, cell, SystemBrushes.Window);
+                    RepositoryItem item = GetRowEdit(row.Key);
+                    FillCell(e.Graphics, cell, SystemBrushes.Window);
                     item.DrawCell(e.Graphics, cell, GetValue(Records[record], row.Key.Properties.FieldName), row.Key.AppearanceCell, Font);
                 }
             }
@@ -143,7 +143,7 @@ namespace DevExpress.XtraVerticalGrid
             FocusedRow = row;
             focusedRecord = record;
             Invalidate();
-            RepositoryItem item = GetRowEdit(row, record);
+            RepositoryItem item = GetRowEdit(row);
             if (row.Properties.ReadOnly || !row.Properties.AllowEdit || item.ReadOnly) return;
             Rectangle bounds = RowBounds().First(pair => pair.Key == row).Value;
             ShowEditor(item, GetValue(Records[record], row.Properties.FieldName), CellBounds(bounds, record));
@@ -157,7 +157,7 @@ namespace DevExpress.XtraVerticalGrid
             editor.ErrorText = e.Valid ? null : e.ErrorText;
             if (!e.Valid) return false;
             object value = SetValue(Records[focusedRecord], FocusedRow.Properties.FieldName, e.Value);
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(FocusedRow, focusedRecord, value));
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(FocusedRow, value));
             return true;
         }
     }
@@ -268,15 +268,13 @@ namespace DevExpress.XtraVerticalGrid.Events
 {
     public class CellValueChangedEventArgs : EventArgs
     {
-        public CellValueChangedEventArgs(BaseRow row, int recordIndex, object value)
+        public CellValueChangedEventArgs(BaseRow row, object value)
         {
             Row = row;
-            RecordIndex = recordIndex;
             Value = value;
         }
 
         public BaseRow Row { get; }
-        public int RecordIndex { get; }
         public object Value { get; }
     }
 
@@ -284,15 +282,13 @@ namespace DevExpress.XtraVerticalGrid.Events
 
     public class GetCustomRowCellEditEventArgs : EventArgs
     {
-        public GetCustomRowCellEditEventArgs(BaseRow row, int recordIndex, RepositoryItem repositoryItem)
+        public GetCustomRowCellEditEventArgs(BaseRow row, RepositoryItem repositoryItem)
         {
             Row = row;
-            RecordIndex = recordIndex;
             RepositoryItem = repositoryItem;
         }
 
         public BaseRow Row { get; }
-        public int RecordIndex { get; }
         public RepositoryItem RepositoryItem { get; set; }
     }
 
