@@ -41,13 +41,21 @@ namespace HComm
         public static HCommModbus OpenTcp(string host, int port, int timeout = 1000)
         {
             var client = new TcpClient();
-            if (!client.ConnectAsync(host, port).Wait(timeout))
+            string reason = "";
+            try
             {
-                client.Close();
-                throw new HCommException($"No answer from {host}:{port}.");
+                if (client.ConnectAsync(host, port).Wait(timeout))
+                {
+                    NetworkStream stream = client.GetStream();
+                    return new HCommModbus(stream, stream, false, 1, timeout);
+                }
             }
-            NetworkStream stream = client.GetStream();
-            return new HCommModbus(stream, stream, false, 1, timeout);
+            catch (AggregateException ex)
+            {
+                reason = " " + ex.InnerException.Message;
+            }
+            client.Close();
+            throw new HCommException($"No answer from {host}:{port}.{reason}");
         }
 
         public static HCommModbus OpenSerial(string portName, int baudRate, byte id, int timeout = 1000)
