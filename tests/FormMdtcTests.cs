@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraVerticalGrid;
 using MDTC.Modules;
 using MDTC.Records;
@@ -21,12 +20,20 @@ namespace MDTC.Tests
             this.controller = controller;
         }
 
-        private static FormMdtc Open()
+        /// <summary>Runs the test on the main window as Main opens it, then closes the window.</summary>
+        private static void WithWindow(System.Action<FormMdtc> test)
         {
             var form = new FormMdtc();
             form.Show();
             Application.DoEvents();
-            return form;
+            try
+            {
+                test(form);
+            }
+            finally
+            {
+                form.Close();
+            }
         }
 
         private static void Connect(FormMdtc form, string port)
@@ -42,26 +49,20 @@ namespace MDTC.Tests
         [Fact]
         public void StartShowsThePagesAndTheConnectionBar()
         {
-            FormMdtc form = Open();
-            try
+            WithWindow(form =>
             {
                 ListBox pages = Ui.Find<ListBox>(form, "lbPages");
                 Assert.Equal(new[] { "Advanced Plus", "Driver Cal" }, pages.Items.Cast<ListItem>().Select(item => item.Desc));
                 Assert.True(Ui.Find<PageAdvancedPlus>(form).Activate);
                 Assert.False(Ui.Find<PageDriverCal>(form).Activate);
                 Assert.Equal("Connect", Ui.Find<SimpleButton>(form, "btConnect").Text);
-            }
-            finally
-            {
-                form.Close();
-            }
+            });
         }
 
         [Fact]
         public void ConnectedTheControllersValuesReachAdvancedPlusAndItsWritesReachTheController()
         {
-            FormMdtc form = Open();
-            try
+            WithWindow(form =>
             {
                 Connect(form, $"{controller.Port}");
                 VGridControl vgrid = Ui.Find<VGridControl>(Ui.Find<PageAdvancedPlus>(form));
@@ -72,18 +73,13 @@ namespace MDTC.Tests
                 grid.ActiveEditor.EditValue = 2;
                 Assert.True(grid.CloseEditor());
                 Assert.True(Ui.WaitFor(() => controller.Modbus.ReadHoldingRegisters(750, 1)[0] == 2));
-            }
-            finally
-            {
-                form.Close();
-            }
+            });
         }
 
         [Fact]
         public void DriverCalsBlockIsReadOnlyWhileItsPageIsInFront()
         {
-            FormMdtc form = Open();
-            try
+            WithWindow(form =>
             {
                 Connect(form, $"{controller.Port}");
                 ListBox pages = Ui.Find<ListBox>(form, "lbPages");
@@ -100,36 +96,26 @@ namespace MDTC.Tests
                 pages.SelectedIndex = 1;
                 Assert.True(Ui.WaitFor(() => Sensor() == "600"));
                 controller.Modbus.WriteSingleRegister(0x1068, 512);
-            }
-            finally
-            {
-                form.Close();
-            }
+            });
         }
 
         [Fact]
         public void ConnectWithNothingListeningShowsTheErrorInTheWindow()
         {
-            FormMdtc form = Open();
-            try
+            WithWindow(form =>
             {
                 Connect(form, $"{ControllerFixture.FreePort()}");
 
                 Assert.True(Ui.WaitFor(() => Status(form).StartsWith("Connection error")), Status(form));
                 Assert.True(form.Visible);
                 Assert.Equal("Connect", Ui.Find<SimpleButton>(form, "btConnect").Text);
-            }
-            finally
-            {
-                form.Close();
-            }
+            });
         }
 
         [Fact]
         public void ConnectRefusesAMalformedFieldAndSavesTheGivenOnes()
         {
-            FormMdtc form = Open();
-            try
+            WithWindow(form =>
             {
                 uint before = UserSetting.Port, port = before % 60000 + 1;
                 Ui.Find<TextBox>(form, "tbSerialId").Text = "x";
@@ -141,11 +127,7 @@ namespace MDTC.Tests
                 Ui.Find<ComboBox>(form, "cbBaudRate").Text = "38400";
                 Connect(form, $"{port}");
                 Assert.Equal((true, "127.0.0.1", port, (byte)7, "38400"), (UserSetting.Mode, UserSetting.Ip, UserSetting.Port, UserSetting.SerialId, UserSetting.BaudRate));
-            }
-            finally
-            {
-                form.Close();
-            }
+            });
         }
     }
 }
