@@ -5,6 +5,7 @@ using System;
 using System.IO;
 using System.IO.Ports;
 using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -60,7 +61,7 @@ namespace HComm
 
         public static HCommModbus OpenSerial(string portName, int baudRate, byte id, int timeout = 1000)
         {
-            Stream input = OpenSerialPort(portName, baudRate, out Stream output);
+            Stream input = OpenSerialPort(portName, baudRate, out Stream output, timeout);
             return new HCommModbus(input, output, true, id, timeout);
         }
 
@@ -68,11 +69,12 @@ namespace HComm
         /// Opens a serial port at the baud rate and returns the stream to read, with the one to
         /// write. Mono cannot set the modem signals of a pseudo terminal (a socat pty pair stands
         /// in for a cable where there is none), so a pty is opened as two files: Mono's FileStream
-        /// loses what it has read ahead when it is written to.
+        /// loses what it has read ahead when it is written to. A read of the serial port ends
+        /// after timeout milliseconds.
         /// </summary>
-        public static Stream OpenSerialPort(string portName, int baudRate, out Stream output)
+        public static Stream OpenSerialPort(string portName, int baudRate, out Stream output, int timeout = SerialPort.InfiniteTimeout)
         {
-            var port = new SerialPort(portName, baudRate);
+            var port = new SerialPort(portName, baudRate) { ReadTimeout = timeout };
             try
             {
                 port.Open();
@@ -168,6 +170,10 @@ namespace HComm
         private byte[] RequestRtu(byte[] pdu)
         {
             byte[] frame = RtuFrame(id, pdu);
+            // Bytes left from an earlier request whose reply came late are dropped.
+            while (input is FileStream file && Ready(file, 0) && file.Read(new byte[256], 0, 256) > 0)
+            {
+            }
             output.Write(frame, 0, frame.Length);
             output.Flush();
 
@@ -199,10 +205,13 @@ namespace HComm
             var buffer = new byte[count];
             for (int read = 0; read < count;)
             {
-                Task<int> reading = stream.ReadAsync(buffer, read, count - read);
+                // A pty is read only once it has bytes: -1 stands for none within the timeout.
+                Task<int> reading = stream is FileStream file
+                    ? Task.FromResult(Ready(file, timeout) ? file.Read(buffer, read, count - read) : -1)
+                    : stream.ReadAsync(buffer, read, count - read);
                 try
                 {
-                    if (!reading.Wait(timeout)) throw new HCommException("No reply within the timeout.");
+                    if (!reading.Wait(timeout) || reading.Result < 0) throw new HCommException("No reply within the timeout.");
                 }
                 catch (AggregateException ex)
                 {
@@ -212,6 +221,28 @@ namespace HComm
                 read += reading.Result;
             }
             return buffer;
+        }
+
+        [StructLayout(LayoutKind.Sequential)]
+        private struct PollFd
+        {
+            public int Fd;
+            public short Events;
+            public short Revents;
+        }
+
+        [DllImport("libc")]
+        private static extern int poll(ref PollFd fd, uint count, int timeout);
+
+        /// <summary>
+        /// Whether a pty opened as a file has bytes to read within timeout milliseconds. A read is
+        /// only started then, as Mono cannot end a file read that waits: it would outlive Close and
+        /// take the start of a later reply.
+        /// </summary>
+        private static bool Ready(FileStream file, int timeout)
+        {
+            var fd = new PollFd { Fd = (int)file.SafeFileHandle.DangerousGetHandle(), Events = 1 };
+            return poll(ref fd, 1, timeout) > 0;
         }
 
         public void Close()
