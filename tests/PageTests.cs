@@ -23,7 +23,6 @@ namespace MDTC.Tests
         private Form OpenAdvancedPlus(out GridControl grid, out VGridControl vgrid)
         {
             var page = new PageAdvancedPlus { ChangedValue = (addr, value) => writes.Add((addr, value)) };
-            Form form = Ui.Host(page);
             int[] values = new int[60], mins = new int[60], maxes = new int[60];
             values[0] = 1;
             values[2] = 250;
@@ -33,6 +32,8 @@ namespace MDTC.Tests
             page.UpdateValue(650, 60, values);
             page.UpdateValue(1650, 60, mins);
             page.UpdateValue(2650, 60, maxes);
+            // The values are read before the window shows, as a read may come before Load.
+            Form form = Ui.Host(page);
             grid = Ui.Find<GridControl>(page);
             vgrid = Ui.Find<VGridControl>(page);
             return form;
@@ -41,8 +42,8 @@ namespace MDTC.Tests
         private Form OpenDriverCal(out VGridControl vgrid, string password)
         {
             var page = new PageDriverCal { ChangedValue = (addr, value) => writes.Add((addr, value)) };
-            Form form = Ui.Host(page);
             page.UpdateValue(0x1068, 4, new[] { 512, 37, 0x03, 0xE8 });
+            Form form = Ui.Host(page);
             vgrid = Ui.Find<VGridControl>(page);
             vgrid.ShowEditor(Ui.Row(vgrid, "rowPassword"), 0);
             vgrid.ActiveEditor.Text = password;
@@ -112,6 +113,10 @@ namespace MDTC.Tests
 
                 Assert.True(Ui.WaitFor(() => writes.Count > 0));
                 Assert.Equal(new[] { (652, 420) }, writes);
+                // The editor shows the picked value, and posts it when it closes.
+                Assert.Equal($"{4.2:F2}", editor.Text);
+                Assert.True(vgrid.CloseEditor());
+                Assert.Equal((652, 420), writes.Last());
             }
         }
 

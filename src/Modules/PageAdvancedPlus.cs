@@ -60,6 +60,12 @@ namespace MDTC.Modules
         public PageAdvancedPlus()
         {
             InitializeComponent();
+
+            // The presets exist from the start, so values read before Load are kept.
+            for (int index = 0; index < MaxPreset; index++)
+            {
+                AdvancedList.Add(new AdvancedPresetItem(index + 1));
+            }
         }
 
         #endregion
@@ -68,11 +74,6 @@ namespace MDTC.Modules
 
         private void PageAdvancedPlus_Load(object sender, EventArgs e)
         {
-            for (int index = 0; index < MaxPreset; index++)
-            {
-                AdvancedList.Add(new AdvancedPresetItem(index + 1));
-            }
-
             gcAdvanced.DataSource = AdvancedList;
 
             PopLimitValue.Controls.Add(new FormLimitValue());
@@ -388,12 +389,8 @@ namespace MDTC.Modules
 
                     ChangedValue?.Invoke((ushort)address, (ushort)preset.Values[paramIndex]);
 
-                    if (!string.IsNullOrWhiteSpace(repItem.ErrorText))
-                    {
-                        // The scaled value is returned to the editor only while it shows an error
-                        // text; otherwise the editor keeps the result it already holds.
-                        e.Value = preset.Values[paramIndex] / AdvancedPlusDigit[preset.Mode, paramIndex];
-                    }
+                    // The scaled value is returned to the editor, so it shows and posts what was sent.
+                    e.Value = preset.Values[paramIndex] / AdvancedPlusDigit[preset.Mode, paramIndex];
                 }
             }
         }

@@ -82,12 +82,13 @@ namespace MDTC.Modules
         public PageDriverCal()
         {
             InitializeComponent();
+            // The single record exists from the start, so values read before Load are kept.
+            DriverCalList.Add(new DriverCalItem());
         }
 
         private void PageDriverCal_Load(object sender, EventArgs e)
         {
             // The grid binds to a single record; the rest of the page always uses index 0.
-            DriverCalList.Add(new DriverCalItem());
             this.gcDriverCal.DataSource = DriverCalList;
         }
 
