@@ -50,9 +50,9 @@ namespace MDTC.Modules
             this.repClamp9 = new RepositoryItemPopupContainerEdit();
             this.repClamp10 = new RepositoryItemPopupContainerEdit();
             this.repClamp11 = new RepositoryItemPopupContainerEdit();
-            this.rpeClamp12 = new RepositoryItemPopupContainerEdit();
-            this.rpeClamp13 = new RepositoryItemPopupContainerEdit();
-            this.rpeClamp14 = new RepositoryItemPopupContainerEdit();
+            this.repClamp12 = new RepositoryItemPopupContainerEdit();
+            this.repClamp13 = new RepositoryItemPopupContainerEdit();
+            this.repClamp14 = new RepositoryItemPopupContainerEdit();
             this.repPrev1 = new RepositoryItemPopupContainerEdit();
             this.repPrev2 = new RepositoryItemPopupContainerEdit();
             this.repPrev3 = new RepositoryItemPopupContainerEdit();
@@ -139,9 +139,9 @@ namespace MDTC.Modules
             ((ISupportInitialize)(this.repClamp9)).BeginInit();
             ((ISupportInitialize)(this.repClamp10)).BeginInit();
             ((ISupportInitialize)(this.repClamp11)).BeginInit();
-            ((ISupportInitialize)(this.rpeClamp12)).BeginInit();
-            ((ISupportInitialize)(this.rpeClamp13)).BeginInit();
-            ((ISupportInitialize)(this.rpeClamp14)).BeginInit();
+            ((ISupportInitialize)(this.repClamp12)).BeginInit();
+            ((ISupportInitialize)(this.repClamp13)).BeginInit();
+            ((ISupportInitialize)(this.repClamp14)).BeginInit();
             ((ISupportInitialize)(this.repPrev1)).BeginInit();
             ((ISupportInitialize)(this.repPrev2)).BeginInit();
             ((ISupportInitialize)(this.repPrev3)).BeginInit();
@@ -300,9 +300,9 @@ namespace MDTC.Modules
             this.repClamp9,
             this.repClamp10,
             this.repClamp11,
-            this.rpeClamp12,
-            this.rpeClamp13,
-            this.rpeClamp14,
+            this.repClamp12,
+            this.repClamp13,
+            this.repClamp14,
             this.repPrev1,
             this.repPrev2,
             this.repPrev3,
@@ -474,29 +474,29 @@ namespace MDTC.Modules
             this.repClamp11.Name = "repClamp11";
             this.repClamp11.TextEditStyle = TextEditStyles.Standard;
             // 
-            // rpeClamp12
+            // repClamp12
             // 
-            this.rpeClamp12.AutoHeight = false;
-            this.rpeClamp12.Buttons.AddRange(new EditorButton[] {
+            this.repClamp12.AutoHeight = false;
+            this.repClamp12.Buttons.AddRange(new EditorButton[] {
             new EditorButton(ButtonPredefines.Combo)});
-            this.rpeClamp12.Name = "rpeClamp12";
-            this.rpeClamp12.TextEditStyle = TextEditStyles.Standard;
+            this.repClamp12.Name = "repClamp12";
+            this.repClamp12.TextEditStyle = TextEditStyles.Standard;
             // 
-            // rpeClamp13
+            // repClamp13
             // 
-            this.rpeClamp13.AutoHeight = false;
-            this.rpeClamp13.Buttons.AddRange(new EditorButton[] {
+            this.repClamp13.AutoHeight = false;
+            this.repClamp13.Buttons.AddRange(new EditorButton[] {
             new EditorButton(ButtonPredefines.Combo)});
-            this.rpeClamp13.Name = "rpeClamp13";
-            this.rpeClamp13.TextEditStyle = TextEditStyles.Standard;
+            this.repClamp13.Name = "repClamp13";
+            this.repClamp13.TextEditStyle = TextEditStyles.Standard;
             // 
-            // rpeClamp14
+            // repClamp14
             // 
-            this.rpeClamp14.AutoHeight = false;
-            this.rpeClamp14.Buttons.AddRange(new EditorButton[] {
+            this.repClamp14.AutoHeight = false;
+            this.repClamp14.Buttons.AddRange(new EditorButton[] {
             new EditorButton(ButtonPredefines.Combo)});
-            this.rpeClamp14.Name = "rpeClamp14";
-            this.rpeClamp14.TextEditStyle = TextEditStyles.Standard;
+            this.repClamp14.Name = "repClamp14";
+            this.repClamp14.TextEditStyle = TextEditStyles.Standard;
             // 
             // repPrev1
             // 
@@ -1261,9 +1261,9 @@ namespace MDTC.Modules
             ((ISupportInitialize)(this.repClamp9)).EndInit();
             ((ISupportInitialize)(this.repClamp10)).EndInit();
             ((ISupportInitialize)(this.repClamp11)).EndInit();
-            ((ISupportInitialize)(this.rpeClamp12)).EndInit();
-            ((ISupportInitialize)(this.rpeClamp13)).EndInit();
-            ((ISupportInitialize)(this.rpeClamp14)).EndInit();
+            ((ISupportInitialize)(this.repClamp12)).EndInit();
+            ((ISupportInitialize)(this.repClamp13)).EndInit();
+            ((ISupportInitialize)(this.repClamp14)).EndInit();
             ((ISupportInitialize)(this.repPrev1)).EndInit();
             ((ISupportInitialize)(this.repPrev2)).EndInit();
             ((ISupportInitialize)(this.repPrev3)).EndInit();
@@ -1356,9 +1356,9 @@ namespace MDTC.Modules
         private RepositoryItemPopupContainerEdit repClamp9;
         private RepositoryItemPopupContainerEdit repClamp10;
         private RepositoryItemPopupContainerEdit repClamp11;
-        private RepositoryItemPopupContainerEdit rpeClamp12;
-        private RepositoryItemPopupContainerEdit rpeClamp13;
-        private RepositoryItemPopupContainerEdit rpeClamp14;
+        private RepositoryItemPopupContainerEdit repClamp12;
+        private RepositoryItemPopupContainerEdit repClamp13;
+        private RepositoryItemPopupContainerEdit repClamp14;
         private RepositoryItemPopupContainerEdit repPrev1;
         private RepositoryItemPopupContainerEdit repPrev2;
         private RepositoryItemPopupContainerEdit repPrev3;
