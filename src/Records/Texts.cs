@@ -203,7 +203,7 @@ namespace MDTC.Records
         };
         #endregion
 
-        #region "Advnaced Plus"
+        #region "Advanced Plus"
         public static readonly string[] AdvancedPlusTypes =
         {
             "Not use",
