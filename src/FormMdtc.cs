@@ -55,7 +55,7 @@ namespace MDTC
 
         #endregion
 
-        #region - Load X -
+        #region - Load -
 
         private void FormMdtc_Load(object sender, EventArgs e)
         {
@@ -87,7 +87,7 @@ namespace MDTC
 
         #endregion
 
-        #region - Event layout X -
+        #region - Event layout -
 
         /// <summary>
         /// The picked page comes to the front and is the only one monitored.

@@ -70,7 +70,7 @@ namespace MDTC.Modules
 
         #endregion
 
-        #region - Load X -
+        #region - Load -
 
         private void PageAdvancedPlus_Load(object sender, EventArgs e)
         {
@@ -112,7 +112,7 @@ namespace MDTC.Modules
 
         #endregion
 
-        #region - Event layout X -
+        #region - Event layout -
 
         /// <summary>
         /// GridView行焦點改變時事件
