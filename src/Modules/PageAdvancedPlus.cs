@@ -126,8 +126,7 @@ namespace MDTC.Modules
 
             // The vertical grid shows a one-item list, so it always displays only the focused
             // preset.
-            var sources = new List<AdvancedPresetItem> { preset };
-            gcAdvancedValue.DataSource = sources;
+            gcAdvancedValue.DataSource = new List<AdvancedPresetItem> { preset };
             gcAdvancedValue.Refresh();
         }
 
@@ -257,7 +256,7 @@ namespace MDTC.Modules
                     // a factor of 100 an input of 1.25 becomes 125 before it is compared with the
                     // device limits.
                     double offset = AdvancedPlusDigit[mode, paramIndex];
-                    double val = Convert.ToDouble(inputValue) * offset;
+                    double val = inputValue * offset;
 
                     // The limits are compared in raw device units, so the error text divides them
                     // back by the same factor to show them in display units.
@@ -269,8 +268,8 @@ namespace MDTC.Modules
                     else
                     {
                         e.ErrorText = "The value is out of range." + Environment.NewLine +
-                                      $"{Convert.ToDouble(AdvancedList[presetIndex].MinValues[paramIndex]) / offset} ~ " +
-                                      $"{Convert.ToDouble(AdvancedList[presetIndex].MaxValues[paramIndex]) / offset}";
+                                      $"{AdvancedList[presetIndex].MinValues[paramIndex] / offset} ~ " +
+                                      $"{AdvancedList[presetIndex].MaxValues[paramIndex] / offset}";
                     }
                 }
                 else

@@ -111,7 +111,7 @@ namespace MDTC.Modules
         private void btAction_Click(object sender, EventArgs e)
         {
             if (sender == this.btStart)
-                ChangedValue?.Invoke(0x100e, (ushort)0x01);
+                ChangedValue?.Invoke(0x100e, 0x01);
             else if (sender == this.btSave)
             {
                 XtraMessageBoxArgs args = new XtraMessageBoxArgs();
