@@ -19,8 +19,8 @@ namespace MDTC.Records
         }
 
         /// <summary>
-        /// A two-state flag that likely chooses between the serial settings (BaudRate, SerialId)
-        /// and the network settings (Ip, Port).
+        /// True connects over the network settings (Ip, Port), false over the serial settings
+        /// (BaudRate, SerialId).
         /// </summary>
         public static bool Mode
         {
